@@ -322,6 +322,49 @@ namespace Stunlock.Platform.PC
         }
 
         /// <summary>
+        /// Lists the files that match a search pattern, in the path alone or also below it, as the
+        /// search option says.
+        /// </summary>
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2434814, XrefRangeEnd = 2434815, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public virtual unsafe global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray GetFiles(string path, string pattern, global::Il2CppSystem.IO.SearchOption searchOption)
+        {
+            IntPtr intPtr = default(IntPtr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* ptr = stackalloc IntPtr[3];
+            *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
+            ptr[1] = IL2CPP.ManagedStringToIl2Cpp(pattern);
+            // A value type travels as a pointer to the value, not as a native object.
+            ptr[2] = (IntPtr)(&searchOption);
+            IntPtr nativeMethodInfoPtr_GetFiles_Public_Virtual_Final_New_Il2CppStringArray_String_String_SearchOption_ = NativeMethodInfoPtr_GetFiles_Public_Virtual_Final_New_Il2CppStringArray_String_String_SearchOption_0;
+            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_GetFiles_Public_Virtual_Final_New_Il2CppStringArray_String_String_SearchOption_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return (global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray)(ptr2 == IntPtr.Zero
+                ? null
+                : Il2CppObjectPool.Get<global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray>(ptr2));
+        }
+
+        /// <summary>
+        /// Deletes a directory. Whether its contents go with it is what recursive says, and the
+        /// native side decides what happens to a folder that is not empty.
+        /// </summary>
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2434815, XrefRangeEnd = 2434816, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public virtual unsafe void DeleteDirectory(string path, bool recursive)
+        {
+            IntPtr intPtr = default(IntPtr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
+            ptr[1] = (IntPtr)(&recursive);
+            IntPtr nativeMethodInfoPtr_DeleteDirectory_Public_Virtual_Final_New_Void_String_Boolean_ = NativeMethodInfoPtr_DeleteDirectory_Public_Virtual_Final_New_Void_String_Boolean_0;
+            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_DeleteDirectory_Public_Virtual_Final_New_Void_String_Boolean_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        /// <summary>
         /// Moves a whole directory. Slot 0 is the source and slot 1 the destination.
         /// </summary>
         [CallerCount(0)]
@@ -479,6 +522,26 @@ namespace Stunlock.Platform.PC
             IntPtr nativeMethodInfoPtr_OpenRead_Public_Virtual_Final_New_Stream_String_ = NativeMethodInfoPtr_OpenRead_Public_Virtual_Final_New_Stream_String_0;
             IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_OpenRead_Public_Virtual_Final_New_Stream_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return (global::Il2CppSystem.IO.Stream)(ptr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.IO.Stream>(ptr2));
+        }
+
+        /// <summary>
+        /// Opens the named file with the given mode. The caller owns and must dispose the returned
+        /// stream.
+        /// </summary>
+        [CallerCount(0)]
+        [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 2434861, XrefRangeEnd = 2434862, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+        public virtual unsafe global::Il2CppSystem.IO.Stream Open(string fileName, global::Il2CppSystem.IO.FileMode mode)
+        {
+            IntPtr intPtr = default(IntPtr);
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
+            ptr[1] = (IntPtr)(&mode);
+            IntPtr nativeMethodInfoPtr_Open_Public_Virtual_Final_New_Stream_String_FileMode_ = NativeMethodInfoPtr_Open_Public_Virtual_Final_New_Stream_String_FileMode_0;
+            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Open_Public_Virtual_Final_New_Stream_String_FileMode_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (global::Il2CppSystem.IO.Stream)(ptr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.IO.Stream>(ptr2));
         }

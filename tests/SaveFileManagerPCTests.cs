@@ -84,6 +84,9 @@ namespace Security.Tests
             Assert.Equal(5, stream.Read(buffer, 0, 5));
             stream.Dispose();
             Assert.Equal((byte)'t', buffer[4]);
+            var opened = saves.Open(PathOf("a.sav"), Il2CppSystem.IO.FileMode.Open);
+            Assert.Equal(5, opened.Read(buffer, 0, 5));
+            opened.Dispose();
         }
 
         [Fact]
@@ -115,6 +118,9 @@ namespace Security.Tests
             saves.MoveDirectory(PathOf("slots"), PathOf("moved"));
             Assert.False(saves.DirectoryExists(PathOf("slots")));
             Assert.True(Directory.Exists(PathOf("moved")));
+
+            saves.DeleteDirectory(PathOf("backup"), true);
+            Assert.False(Directory.Exists(PathOf("backup")));
         }
 
         [Fact]
@@ -122,11 +128,15 @@ namespace Security.Tests
         {
             File.WriteAllText(PathOf("a.sav"), "");
             File.WriteAllText(PathOf("b.txt"), "");
+            Directory.CreateDirectory(PathOf("old"));
+            File.WriteAllText(PathOf("old/c.sav"), "");
 
             Assert.Equal(2, saves.GetFiles(folder).Length);
             var matching = saves.GetFiles(folder, "*.sav");
             Assert.Equal(1, matching.Length);
             Assert.Equal(PathOf("a.sav"), matching[0]);
+            var below = saves.GetFiles(folder, "*.sav", Il2CppSystem.IO.SearchOption.AllDirectories);
+            Assert.Equal(2, below.Length);
         }
 
         [Fact]
@@ -136,6 +146,10 @@ namespace Security.Tests
             Assert.Contains("FileNotFoundException", missing.Message);
             var noBuffer = Assert.Throws<Il2CppException>(() => saves.CreateWithExternalBuffer(PathOf("a.sav"), null));
             Assert.Contains("memoryStream", noBuffer.Message);
+            Directory.CreateDirectory(PathOf("full"));
+            File.WriteAllText(PathOf("full/a.sav"), "");
+            Assert.Throws<Il2CppException>(() => saves.DeleteDirectory(PathOf("full"), false));
+            Assert.True(File.Exists(PathOf("full/a.sav")));
 
             saves.WriteAllText(PathOf("a.sav"), "still working");
             Assert.Equal("still working", saves.ReadAllText(PathOf("a.sav")));

@@ -26,7 +26,7 @@ stream.Dispose();
 
 void List()
 {
-    var files = saves.GetFiles(folder, "*.sav");
+    var files = saves.GetFiles(folder, "*.sav", Il2CppSystem.IO.SearchOption.AllDirectories);
     Console.WriteLine($"{files.Length} save files:");
     for (int i = 0; i < files.Length; i++)
     {
@@ -42,10 +42,11 @@ foreach (string name in new[] { "slot1.sav", "slot2.sav" })
 }
 Console.WriteLine($"slot1.sav: {saves.GetInfo(PathOf("slot1.sav")).Length} bytes, last written {new DateTime(saves.GetLastWriteTime(PathOf("slot1.sav")).Ticks):yyyy-MM-dd HH:mm:ss}");
 
-saves.Copy(PathOf("slot1.sav"), PathOf("slot1.bak.sav"));
+saves.EnsureDirectoryExists(PathOf("backup/slot1.sav"));
+saves.Copy(PathOf("slot1.sav"), PathOf("backup/slot1.sav"));
 saves.Move(PathOf("slot2.sav"), PathOf("slot3.sav"));
 saves.Delete(PathOf("slot1.sav"));
-Console.WriteLine("copied slot1.sav to slot1.bak.sav, moved slot2.sav to slot3.sav, deleted slot1.sav");
+Console.WriteLine("copied slot1.sav to backup/slot1.sav, moved slot2.sav to slot3.sav, deleted slot1.sav");
 List();
 
 try
@@ -56,4 +57,7 @@ catch (Il2CppException e)
 {
     Console.WriteLine($"reading missing.sav: {e.Message}");
 }
+
+saves.DeleteDirectory(folder, true);
+Console.WriteLine($"removed {folder}: {!saves.DirectoryExists(folder)}");
 return 0;
