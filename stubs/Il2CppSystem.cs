@@ -55,11 +55,13 @@ namespace Il2CppSystem.IO
         {
         }
 
-        public virtual void Write(Il2CppStructArray<byte> buffer, int offset, int count) => NativeRuntime.Get<System.IO.Stream>(Pointer).Write(NativeRuntime.Get<byte[]>(buffer.Pointer), offset, count);
+        private System.IO.Stream Native => NativeRuntime.Get<System.IO.Stream>(Pointer);
 
-        public virtual int Read(Il2CppStructArray<byte> buffer, int offset, int count) => NativeRuntime.Get<System.IO.Stream>(Pointer).Read(NativeRuntime.Get<byte[]>(buffer.Pointer), offset, count);
+        public virtual void Write(Il2CppStructArray<byte> buffer, int offset, int count) => Native.Write(NativeRuntime.Get<byte[]>(buffer.Pointer), offset, count);
 
-        public virtual void Dispose() => NativeRuntime.Get<System.IO.Stream>(Pointer).Dispose();
+        public virtual int Read(Il2CppStructArray<byte> buffer, int offset, int count) => Native.Read(NativeRuntime.Get<byte[]>(buffer.Pointer), offset, count);
+
+        public virtual void Dispose() => Native.Dispose();
     }
 
     public class MemoryStream : Stream
@@ -77,9 +79,11 @@ namespace Il2CppSystem.IO
         {
         }
 
-        public virtual void Write(string value) => NativeRuntime.Get<System.IO.StreamWriter>(Pointer).Write(value);
+        private System.IO.StreamWriter Native => NativeRuntime.Get<System.IO.StreamWriter>(Pointer);
 
-        public virtual void Dispose() => NativeRuntime.Get<System.IO.StreamWriter>(Pointer).Dispose();
+        public virtual void Write(string value) => Native.Write(value);
+
+        public virtual void Dispose() => Native.Dispose();
     }
 
     public class FileInfo : Object
