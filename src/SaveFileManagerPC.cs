@@ -126,11 +126,9 @@ namespace Stunlock.Platform.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-            IntPtr nativeMethodInfoPtr_Delete_Public_Virtual_Final_New_Void_String_ = NativeMethodInfoPtr_Delete_Public_Virtual_Final_New_Void_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // A void native method returns nothing useful. Only the exception pointer is checked
             // afterwards.
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Delete_Public_Virtual_Final_New_Void_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Delete_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -146,9 +144,7 @@ namespace Stunlock.Platform.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-            IntPtr nativeMethodInfoPtr_Exists_Public_Virtual_Final_New_Boolean_String_ = NativeMethodInfoPtr_Exists_Public_Virtual_Final_New_Boolean_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Exists_Public_Virtual_Final_New_Boolean_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exists_Public_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
@@ -165,9 +161,7 @@ namespace Stunlock.Platform.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-            IntPtr nativeMethodInfoPtr_Create_Public_Virtual_Final_New_Stream_String_ = NativeMethodInfoPtr_Create_Public_Virtual_Final_New_Stream_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Create_Public_Virtual_Final_New_Stream_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Virtual_Final_New_Stream_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A zero native pointer becomes null rather than a wrapper around nothing. Otherwise
             // the pool hands back a wrapper for that native object.
@@ -191,9 +185,7 @@ namespace Stunlock.Platform.PC
             // memoryStream is therefore passed as a zero pointer, and the native method decides
             // what happens.
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(memoryStream);
-            IntPtr nativeMethodInfoPtr_CreateWithExternalBuffer_Public_Virtual_Final_New_Stream_String_MemoryStream_ = NativeMethodInfoPtr_CreateWithExternalBuffer_Public_Virtual_Final_New_Stream_String_MemoryStream_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_CreateWithExternalBuffer_Public_Virtual_Final_New_Stream_String_MemoryStream_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateWithExternalBuffer_Public_Virtual_Final_New_Stream_String_MemoryStream_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (global::Il2CppSystem.IO.Stream)(ptr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.IO.Stream>(ptr2));
         }
@@ -210,9 +202,7 @@ namespace Stunlock.Platform.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-            IntPtr nativeMethodInfoPtr_GetInfo_Public_Virtual_Final_New_FileInfo_String_ = NativeMethodInfoPtr_GetInfo_Public_Virtual_Final_New_FileInfo_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_GetInfo_Public_Virtual_Final_New_FileInfo_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInfo_Public_Virtual_Final_New_FileInfo_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (global::Il2CppSystem.IO.FileInfo)(ptr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.IO.FileInfo>(ptr2));
         }
@@ -229,9 +219,7 @@ namespace Stunlock.Platform.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-            IntPtr nativeMethodInfoPtr_DirectoryExists_Public_Virtual_Final_New_Boolean_String_ = NativeMethodInfoPtr_DirectoryExists_Public_Virtual_Final_New_Boolean_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_DirectoryExists_Public_Virtual_Final_New_Boolean_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DirectoryExists_Public_Virtual_Final_New_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
         }
@@ -248,9 +236,7 @@ namespace Stunlock.Platform.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-            IntPtr nativeMethodInfoPtr_CreateDirectory_Public_Virtual_Final_New_Void_String_ = NativeMethodInfoPtr_CreateDirectory_Public_Virtual_Final_New_Void_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_CreateDirectory_Public_Virtual_Final_New_Void_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateDirectory_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -266,9 +252,7 @@ namespace Stunlock.Platform.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
-            IntPtr nativeMethodInfoPtr_GetDirectories_Public_Virtual_Final_New_Il2CppStringArray_String_ = NativeMethodInfoPtr_GetDirectories_Public_Virtual_Final_New_Il2CppStringArray_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_GetDirectories_Public_Virtual_Final_New_Il2CppStringArray_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDirectories_Public_Virtual_Final_New_Il2CppStringArray_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // A null native array stays null, so callers must handle null as well as an empty
             // array.
@@ -289,9 +273,7 @@ namespace Stunlock.Platform.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
-            IntPtr nativeMethodInfoPtr_GetFiles_Public_Virtual_Final_New_Il2CppStringArray_String_ = NativeMethodInfoPtr_GetFiles_Public_Virtual_Final_New_Il2CppStringArray_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_GetFiles_Public_Virtual_Final_New_Il2CppStringArray_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFiles_Public_Virtual_Final_New_Il2CppStringArray_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray)(ptr2 == IntPtr.Zero
                 ? null
@@ -312,9 +294,7 @@ namespace Stunlock.Platform.PC
             // The pattern must go in slot 1. Swapping it with the path would search a directory
             // named after the pattern.
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(pattern);
-            IntPtr nativeMethodInfoPtr_GetFiles_Public_Virtual_Final_New_Il2CppStringArray_String_String_ = NativeMethodInfoPtr_GetFiles_Public_Virtual_Final_New_Il2CppStringArray_String_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_GetFiles_Public_Virtual_Final_New_Il2CppStringArray_String_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFiles_Public_Virtual_Final_New_Il2CppStringArray_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray)(ptr2 == IntPtr.Zero
                 ? null
@@ -336,9 +316,7 @@ namespace Stunlock.Platform.PC
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(pattern);
             // A value type travels as a pointer to the value, not as a native object.
             ptr[2] = (IntPtr)(&searchOption);
-            IntPtr nativeMethodInfoPtr_GetFiles_Public_Virtual_Final_New_Il2CppStringArray_String_String_SearchOption_ = NativeMethodInfoPtr_GetFiles_Public_Virtual_Final_New_Il2CppStringArray_String_String_SearchOption_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_GetFiles_Public_Virtual_Final_New_Il2CppStringArray_String_String_SearchOption_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFiles_Public_Virtual_Final_New_Il2CppStringArray_String_String_SearchOption_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray)(ptr2 == IntPtr.Zero
                 ? null
@@ -358,9 +336,7 @@ namespace Stunlock.Platform.PC
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
             ptr[1] = (IntPtr)(&recursive);
-            IntPtr nativeMethodInfoPtr_DeleteDirectory_Public_Virtual_Final_New_Void_String_Boolean_ = NativeMethodInfoPtr_DeleteDirectory_Public_Virtual_Final_New_Void_String_Boolean_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_DeleteDirectory_Public_Virtual_Final_New_Void_String_Boolean_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteDirectory_Public_Virtual_Final_New_Void_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -377,9 +353,7 @@ namespace Stunlock.Platform.PC
             *ptr = IL2CPP.ManagedStringToIl2Cpp(from);
             // The destination goes second. Reversing the two would move in the opposite direction.
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(to);
-            IntPtr nativeMethodInfoPtr_MoveDirectory_Public_Virtual_Final_New_Void_String_String_ = NativeMethodInfoPtr_MoveDirectory_Public_Virtual_Final_New_Void_String_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_MoveDirectory_Public_Virtual_Final_New_Void_String_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveDirectory_Public_Virtual_Final_New_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -395,9 +369,7 @@ namespace Stunlock.Platform.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-            IntPtr nativeMethodInfoPtr = NativeMethodInfoPtr_ReadAllBytes_Public_Virtual_Final_New_Il2CppStructArray_1_Byte_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAllBytes_Public_Virtual_Final_New_Il2CppStructArray_1_Byte_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The wrapper points at the native array rather than a managed copy. Reading its
             // elements goes through native memory.
@@ -417,9 +389,7 @@ namespace Stunlock.Platform.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-            IntPtr nativeMethodInfoPtr_ReadAllText_Public_Virtual_Final_New_String_String_ = NativeMethodInfoPtr_ReadAllText_Public_Virtual_Final_New_String_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_ReadAllText_Public_Virtual_Final_New_String_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAllText_Public_Virtual_Final_New_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native string is converted into a managed copy, so the result stays valid
             // independently of the native object.
@@ -438,9 +408,7 @@ namespace Stunlock.Platform.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-            IntPtr nativeMethodInfoPtr_ReadAllLines_Public_Virtual_Final_New_Il2CppStringArray_String_ = NativeMethodInfoPtr_ReadAllLines_Public_Virtual_Final_New_Il2CppStringArray_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_ReadAllLines_Public_Virtual_Final_New_Il2CppStringArray_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadAllLines_Public_Virtual_Final_New_Il2CppStringArray_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray)(ptr2 == IntPtr.Zero
                 ? null
@@ -461,9 +429,7 @@ namespace Stunlock.Platform.PC
             // The text travels as a second native string. Passing the arguments in the other order
             // would write the path into a file named after the text.
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(str);
-            IntPtr nativeMethodInfoPtr_WriteAllText_Public_Virtual_Final_New_Void_String_String_ = NativeMethodInfoPtr_WriteAllText_Public_Virtual_Final_New_Void_String_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_WriteAllText_Public_Virtual_Final_New_Void_String_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteAllText_Public_Virtual_Final_New_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -479,9 +445,7 @@ namespace Stunlock.Platform.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(filePath);
-            IntPtr nativeMethodInfoPtr_EnsureDirectoryExists_Public_Virtual_Final_New_Void_String_ = NativeMethodInfoPtr_EnsureDirectoryExists_Public_Virtual_Final_New_Void_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_EnsureDirectoryExists_Public_Virtual_Final_New_Void_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnsureDirectoryExists_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -497,9 +461,7 @@ namespace Stunlock.Platform.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-            IntPtr nativeMethodInfoPtr_CreateText_Public_Virtual_Final_New_StreamWriter_String_ = NativeMethodInfoPtr_CreateText_Public_Virtual_Final_New_StreamWriter_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_CreateText_Public_Virtual_Final_New_StreamWriter_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateText_Public_Virtual_Final_New_StreamWriter_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Same null mapping as the stream-returning methods: a zero pointer yields null rather
             // than a wrapper.
@@ -519,9 +481,7 @@ namespace Stunlock.Platform.PC
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
-            IntPtr nativeMethodInfoPtr_OpenRead_Public_Virtual_Final_New_Stream_String_ = NativeMethodInfoPtr_OpenRead_Public_Virtual_Final_New_Stream_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_OpenRead_Public_Virtual_Final_New_Stream_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OpenRead_Public_Virtual_Final_New_Stream_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (global::Il2CppSystem.IO.Stream)(ptr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.IO.Stream>(ptr2));
         }
@@ -539,9 +499,7 @@ namespace Stunlock.Platform.PC
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(fileName);
             ptr[1] = (IntPtr)(&mode);
-            IntPtr nativeMethodInfoPtr_Open_Public_Virtual_Final_New_Stream_String_FileMode_ = NativeMethodInfoPtr_Open_Public_Virtual_Final_New_Stream_String_FileMode_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Open_Public_Virtual_Final_New_Stream_String_FileMode_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Open_Public_Virtual_Final_New_Stream_String_FileMode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return (global::Il2CppSystem.IO.Stream)(ptr2 == IntPtr.Zero ? null : Il2CppObjectPool.Get<global::Il2CppSystem.IO.Stream>(ptr2));
         }
@@ -560,9 +518,7 @@ namespace Stunlock.Platform.PC
             // The order matters: swapping the slots would copy the new path back over the
             // original.
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(newPath);
-            IntPtr nativeMethodInfoPtr_Copy_Public_Virtual_Final_New_Void_String_String_ = NativeMethodInfoPtr_Copy_Public_Virtual_Final_New_Void_String_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Copy_Public_Virtual_Final_New_Void_String_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Virtual_Final_New_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -578,9 +534,7 @@ namespace Stunlock.Platform.PC
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(path);
             ptr[1] = IL2CPP.ManagedStringToIl2Cpp(newPath);
-            IntPtr nativeMethodInfoPtr_Move_Public_Virtual_Final_New_Void_String_String_ = NativeMethodInfoPtr_Move_Public_Virtual_Final_New_Void_String_String_0;
-            IntPtr il2CppObjectBasePtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr_Move_Public_Virtual_Final_New_Void_String_String_, il2CppObjectBasePtrNotNull, (void**)ptr, ref intPtr);
+            IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Move_Public_Virtual_Final_New_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
